@@ -79,6 +79,7 @@ namespace Ixlelin.Entity {
       get {return _STK_AMT;} 
       set {_STK_AMT = value;} 
     }
+    [Dot.StreamObject.AttributeMapping(PrimaryKey=true)]
     public string STK_DTL {
       get {return _STK_DTL;} 
       set {_STK_DTL = value;} 

@@ -70,6 +70,7 @@ namespace Ixlelin.Entity
 		}
 	}
 	
+	[Dot.StreamObject.AttributeMapping(PrimaryKey=true)]
 	public string PREFIX_CODE
 	{
 		get

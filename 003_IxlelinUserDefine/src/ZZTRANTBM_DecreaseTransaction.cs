@@ -150,7 +150,7 @@ namespace Ixlelin.UserDefine
                 }
                 else
                 {
-                    eSTKInquay.STK_AMT = STK_AMT - TRANS_AMT;
+                    eSTKInquay.STK_AMT = eSTKInquay.STK_AMT - TRANS_AMT;
                 }
 
                 eSTKInquay.STK_QTY = eSTKInquay.STK_QTY - TRANS_QTY;

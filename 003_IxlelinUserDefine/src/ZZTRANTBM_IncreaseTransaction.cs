@@ -26,6 +26,16 @@ namespace Ixlelin.UserDefine
             set { _ZZLiveBlock = value; }
             get { return _ZZLiveBlock; }
         }
+        public string UOM_CODE2
+        {
+            set { _UOM_CODE2 = value; }
+            get { return _UOM_CODE2; }
+        }
+        public string CLASS_CODE
+        {
+            set { _CLASS_CODE = value; }
+            get { return _CLASS_CODE; }
+        }
         /// <summary>
         /// Increase Transaction (inventory)
         /// 
@@ -260,7 +270,7 @@ namespace Ixlelin.UserDefine
                 }
                 else
                 {
-                    eSTKInquay.STK_AMT = STK_AMT + TRANS_AMT;
+                    eSTKInquay.STK_AMT = eSTKInquay.STK_AMT + TRANS_AMT;
                 }
                 eSTKInquay.ZCHG_DATE = objDefault.ZCHG_DATE;
                 eSTKInquay.ZCHG_USER = objDefault.ZCHG_USER;

@@ -60,6 +60,8 @@ namespace Ixlelin.UserDefine
                 objZZDTKeyLib.Generat();
                 _Trans.OFFSET_CODE = objZZDTKeyLib.DTL_NO;
                 _OffsetTrans.OFFSET_CODE = objZZDTKeyLib.DTL_NO;
+                _Trans.OFFSET_REC = true;
+                _OffsetTrans.OFFSET_REC = true;
                 _OffsetTrans.ZADD_DATE = objDefault.ZADD_DATE;
                 _OffsetTrans.ZADD_USER = objDefault.ZADD_USER;
 

@@ -16,6 +16,7 @@ namespace Ixlelin.UserDefine
                 throw new LogisticException("DateTime", "Expiration", "800080");
             }
             #endregion
+            objZZDTKeyLib.Trans = Trans;
             //Transaction No
             TRANTBMEntity eTransactionLog = new TRANTBMEntity();
             // A fresh number comes from the "STK{YH}" sequence. If a record with that number
