@@ -4,8 +4,8 @@ using System;
 namespace Ixlelin.Entity
 {
     /// <summary>
-    /// Maps to table IVRDTLM, one invoice line per record. IV_DT is the only property marked as key
-    /// here, so IV_NO and SERIAL_NO are plain columns as far as this mapping goes.
+    /// Maps to table IVRDTLM, one invoice line per record. IV_DT, IV_NO and SERIAL_NO are the
+    /// properties marked as key here, so together they identify a single line.
     /// </summary>
     [Serializable,AttributeMapping(TableName = "IVRDTLM")]
     public class IVRDTLMEntity : EntityObject
@@ -331,6 +331,7 @@ namespace Ixlelin.Entity
 			}
 			
 			
+			[AttributeMapping(PrimaryKey = true)]
 			public string IV_NO
 			{
 				get { return _IV_NO; }
@@ -432,6 +433,7 @@ namespace Ixlelin.Entity
 			/// int compares by value, so writing the same serial number twice on a verified record
 			/// reports nothing.
 			/// </summary>
+			[AttributeMapping(PrimaryKey = true)]
 			public int SERIAL_NO
 			{
 				get { return _SERIAL_NO; }

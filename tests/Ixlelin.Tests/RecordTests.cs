@@ -81,6 +81,25 @@ namespace Ixlelin.Tests
             Assert.Equal(new[] { "ZSECURITY_RIGHT" }, changed);
         }
 
+        [Fact]
+        public void InvoiceLinesOfOneTypeAreSavedAndReadBackOneByOne()
+        {
+            Transaction trans = new Transaction();
+            trans.XSaveObject(new IVRDTLMEntity { IV_DT = "IV", IV_NO = "IV001", SERIAL_NO = 1, ITEM_NO = "BOLT" });
+            trans.XSaveObject(new IVRDTLMEntity { IV_DT = "IV", IV_NO = "IV001", SERIAL_NO = 2, ITEM_NO = "NUT" });
+            trans.XSaveObject(new IVRDTLMEntity { IV_DT = "IV", IV_NO = "IV002", SERIAL_NO = 1, ITEM_NO = "PIN" });
+            IVRDTLMEntity first = new IVRDTLMEntity { IV_DT = "IV", IV_NO = "IV001", SERIAL_NO = 1 };
+
+            trans.DoRetrieveObject(first);
+
+            Assert.Equal("BOLT", first.ITEM_NO);
+            first.ITEM_NO = "WASHER";
+            trans.XSaveObject(first);
+            IVRDTLMEntity second = new IVRDTLMEntity { IV_DT = "IV", IV_NO = "IV001", SERIAL_NO = 2 };
+            trans.DoRetrieveObject(second);
+            Assert.Equal("NUT", second.ITEM_NO);
+        }
+
         private static void Write(List<string> faults, Type type, PropertyInfo column, Action step)
         {
             try
