@@ -80,6 +80,7 @@ namespace Ixlelin.UserDefine
                 _OffsetTrans.ZSECURITY_RIGHT = objZZDataPermission.ACCESS_AUTH.SECURITY_RIGHT;
 
                 _OffsetTrans.TRANS_CODE = _Trans.TRANS_CODE;
+                _OffsetTrans.STK_DTL = _Trans.STK_DTL;
                 _OffsetTrans.TRANS_DATE = _Trans.TRANS_DATE;
                 _OffsetTrans.TRANS_TP_CODE = _Trans.TRANS_TP_CODE;
                 _OffsetTrans.TRANS_UID_CODE = _Trans.TRANS_UID_CODE;
