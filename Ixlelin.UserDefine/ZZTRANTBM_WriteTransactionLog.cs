@@ -50,7 +50,6 @@ namespace Ixlelin.UserDefine
             eTransactionLog.TRANS_CODE = TRANS_CODE;
             eTransactionLog.TRANS_DATE = TRANS_DATE;
             eTransactionLog.TRANS_TP_CODE = TRANS_TP_CODE;
-            eTransactionLog.TRANS_TP_CODE = TRANS_TP_CODE;
             // The user recorded is the caller's UID_CODE. STK_DTL comes from the preceding
             // increase or decrease.
             eTransactionLog.TRANS_UID_CODE = UID_CODE;
