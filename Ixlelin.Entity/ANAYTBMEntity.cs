@@ -221,7 +221,7 @@ namespace Ixlelin.Entity
         /// </summary>
         /// <param name="sAttributeName">弹性变数名称</param>
         /// <returns>弹性变数值</returns>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

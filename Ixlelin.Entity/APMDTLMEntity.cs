@@ -455,7 +455,7 @@ namespace Ixlelin.Entity
         /// other. When a field is added, it needs a case in both the get switch and the set switch,
         /// or name-based access to it throws.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

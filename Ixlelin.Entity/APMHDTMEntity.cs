@@ -475,7 +475,7 @@ namespace Ixlelin.Entity
         /// properties. When a field is added, it needs a case in both switches below, or access by
         /// name throws.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -183,7 +183,7 @@ namespace Ixlelin.Entity {
 		/// case, or that column cannot be reached this way. When a field is added, it needs a case
 		/// in both the getter and the setter.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get{
 				// The name is upper-cased with the current culture before matching, so "acc_code"

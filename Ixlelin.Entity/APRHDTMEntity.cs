@@ -263,7 +263,7 @@ namespace Ixlelin.Entity {
 		/// case label in both the getter and the setter, or reads and writes by name will throw for
 		/// it.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get{
 				// The name is upper-cased with the current culture before matching, so any letter

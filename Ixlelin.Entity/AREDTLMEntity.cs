@@ -379,7 +379,7 @@ namespace Ixlelin.Entity
         /// "ACC_CODE" reach the same field. A null name throws NullReferenceException from ToUpper
         /// before any lookup.
         /// </summary>
-        public Object this[string sAttributeName]
+        public override Object this[string sAttributeName]
 		{
 			get
 			{

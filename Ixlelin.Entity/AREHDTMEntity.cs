@@ -451,7 +451,7 @@ namespace Ixlelin.Entity
         /// Name-based access to every header field, matched after upper-casing, so the name's case
         /// does not matter. A null name throws before the switch.
         /// </summary>
-        public Object this[string sAttributeName]
+        public override Object this[string sAttributeName]
 		{
 			get
 			{

@@ -216,7 +216,7 @@ namespace Ixlelin.Entity {
 			set { _ZSECURITY_RIGHT = value; }
 		}
 
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{  
 			get
 			{

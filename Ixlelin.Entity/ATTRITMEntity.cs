@@ -119,7 +119,7 @@ namespace Ixlelin.Entity
         /// culture first, so "attr_code" and "ATTR_CODE" reach the same field. A null name throws
         /// NullReferenceException from ToUpper.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -164,7 +164,7 @@ namespace Ixlelin.Entity
         /// Field access by column name. Matching is case-insensitive through culture-sensitive
         /// ToUpper. A null name fails with NullReferenceException before the switch is reached.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

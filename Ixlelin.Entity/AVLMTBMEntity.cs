@@ -145,7 +145,7 @@ namespace Ixlelin.Entity
         /// Column-name access to every field. The name is upper-cased with the current culture, so
         /// mixed case is accepted. A null name throws NullReferenceException.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -108,11 +108,10 @@ namespace Ixlelin.Entity
         #region "IObjectModel's Method"
 
         /// <summary>
-        /// This indexer is declared with new, so it hides the EntityObject indexer instead of
-        /// overriding it. Only a caller holding a WMIHDTMEntity reference reaches this switch; a
-        /// caller holding the object as EntityObject gets the base indexer.
+        /// This indexer overrides the EntityObject indexer, so a caller holding the object as
+        /// EntityObject reaches this switch as well as one holding a WMIHDTMEntity reference.
         /// </summary>
-        public new object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {
@@ -357,10 +356,10 @@ namespace Ixlelin.Entity
         #region "IObjectModel's Method"
 
         /// <summary>
-        /// Also declared with new, so the same rules apply: only a WORDTLMEntity reference reaches
-        /// this switch, and a reference typed as the base class does not.
+        /// Also declared with override, so a reference typed as the base class reaches this switch
+        /// as well as a WORDTLMEntity reference.
         /// </summary>
-        public new object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {
@@ -619,10 +618,10 @@ namespace Ixlelin.Entity
         #region "IObjectModel's Method"
 
         /// <summary>
-        /// Also hides the base indexer with new, so it is reached only through a WORHDTMEntity
-        /// reference.
+        /// Also overrides the base indexer, so it is reached through an EntityObject reference as
+        /// well as a WORHDTMEntity reference.
         /// </summary>
-        public new object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -234,7 +234,7 @@ namespace Ixlelin.Entity
         /// it first. For example, "cat_code" and "Cat_Code" both reach _CAT_CODE. A null name
         /// throws before any match is tried.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -144,7 +144,7 @@ namespace Ixlelin.Entity
         /// Column access by name, matched case-insensitively after upper-casing. A null name
         /// throws. The names accepted here must match the property list above.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

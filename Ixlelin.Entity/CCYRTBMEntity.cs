@@ -141,7 +141,7 @@ namespace Ixlelin.Entity
         /// Column access by name after upper-casing, so letter case in the name does not matter. A
         /// null name throws before any match.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

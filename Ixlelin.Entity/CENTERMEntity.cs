@@ -199,7 +199,7 @@ namespace Ixlelin.Entity
 	    /// a field, a property, and a case in both switches below. Otherwise by-name reads and
 	    /// writes of it throw.
 	    /// </summary>
-	    public object this[string sAttributeName] 
+	    public override object this[string sAttributeName] 
 		{
 			get 
 			{

@@ -140,7 +140,7 @@ namespace Ixlelin.Entity
 	    /// By-name access to the same fields as the properties. A new column needs a field, a
 	    /// property and a matching case in both switches.
 	    /// </summary>
-	    public object this[string sAttributeName] 
+	    public override object this[string sAttributeName] 
 		{
 			get 
 			{

@@ -208,7 +208,7 @@ namespace Ixlelin.Entity
 	    /// has its own case. A thirteenth code would need a field, a property and a case in both
 	    /// switches.
 	    /// </summary>
-	    public object this[string sAttributeName] 
+	    public override object this[string sAttributeName] 
 		{
 			get 
 			{

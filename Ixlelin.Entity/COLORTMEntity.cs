@@ -226,7 +226,7 @@ namespace Ixlelin.Entity
 		/// <summary>
 		/// Entity Member Property
 		/// </summary>
-		public new object this[string sAttributeName]
+		public override object this[string sAttributeName]
 			{ set
 				{ 
 					// Names are matched after upper-casing, so "color_code" and "COLOR_CODE" reach

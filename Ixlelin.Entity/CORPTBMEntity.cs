@@ -173,7 +173,7 @@ namespace Ixlelin.Entity
 		/// <summary>
 		/// Entity Member Property
 		/// </summary>
-		public new object this[string sAttributeName]
+		public override object this[string sAttributeName]
 			{ set
 				{ 
 					// Matching ignores letter case because the name is upper-cased first. A null

@@ -298,7 +298,7 @@ namespace Ixlelin.Entity
 		/// <summary>
 		/// Entity Member Property
 		/// </summary>
-		public new object this[string sAttributeName]
+		public override object this[string sAttributeName]
 			{ set
 				{ 
 					// Names are matched without regard to letter case. A null name throws

@@ -194,7 +194,7 @@ namespace Ixlelin.Entity
 		}
 
 		// Indexer
-		public object this [string sAttributeName]
+		public override object this [string sAttributeName]
 		{
 			get 
 			{

@@ -122,7 +122,7 @@ namespace Ixlelin.Entity
 		}
 
 		// Indexer
-		public object this [string sAttributeName]
+		public override object this [string sAttributeName]
 		{
 			get 
 			{

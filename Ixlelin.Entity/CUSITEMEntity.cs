@@ -432,7 +432,7 @@ namespace Ixlelin.Entity {
 		/// new field needs a case in both the getter and the setter, or name-based access to it
 		/// throws.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			get{
 				// Upper-casing first makes the lookup case-insensitive, so "bar_code" and
 				// "BAR_CODE" reach the same field. The current culture does the upper-casing. A

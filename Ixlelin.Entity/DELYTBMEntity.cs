@@ -308,7 +308,7 @@ namespace Ixlelin.Entity {
 		/// Case labels must match property names exactly. A field added without a case in both the
 		/// getter and the setter cannot be reached by name.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			get{
 				// Names are compared after upper-casing with the current culture, so any letter
 				// case matches. A null name throws before the switch.

@@ -247,7 +247,7 @@ namespace Ixlelin.Entity{
 		/// reach the same field. A name matching no case throws a plain Exception, and a null name
 		/// throws from the ToUpper call before the switch.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

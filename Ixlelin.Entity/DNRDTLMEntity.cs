@@ -276,7 +276,7 @@ namespace Ixlelin.Entity{
 		/// matching. An unknown name throws a plain Exception, and a null name fails on ToUpper
 		/// with a NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -103,7 +103,7 @@ namespace Ixlelin.Entity
 		/// properties. A new column needs its property, a case in both switches and its field, or
 		/// it raises Invalid Member.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get
 			{

@@ -102,7 +102,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a line column by name. Adding a column means adding its property, a case
 		/// in each switch and its field, or the name raises Invalid Member.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get
 			{

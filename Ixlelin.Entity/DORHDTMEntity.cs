@@ -102,7 +102,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a header column by name. Each column must appear in both switches and
 		/// have its field, or its name raises Invalid Member.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get
 			{

@@ -43,7 +43,7 @@ namespace Ixlelin.Entity
 		/// Field lookup by column name, matched after ToUpper, so "qty_per" and "QTY_PER" reach the
 		/// same field; a null name throws before the switch is reached.
 		/// </summary>
-		public Object this[string sAttributeName]
+		public override Object this[string sAttributeName]
 		{
 			get
 			{

@@ -42,7 +42,7 @@ namespace Ixlelin.Entity
 		/// Same name lookup as the other records: case-insensitive by ToUpper, a plain Exception
 		/// for names not listed here.
 		/// </summary>
-		public Object this[string sAttributeName]
+		public override Object this[string sAttributeName]
 		{
 			get
 			{

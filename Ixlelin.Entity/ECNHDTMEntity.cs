@@ -40,7 +40,7 @@ namespace Ixlelin.Entity
 		/// Lookup by column name, case-insensitive via ToUpper; any other name throws a plain
 		/// Exception.
 		/// </summary>
-		public Object this[string sAttributeName]
+		public override Object this[string sAttributeName]
 		{
 			get
 			{

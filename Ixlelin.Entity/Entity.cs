@@ -487,7 +487,7 @@ namespace Ixlelin.Entity
 		/// before any case is tried. An unknown name throws a plain Exception, so callers that want
 		/// to skip unknown columns must catch Exception itself.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{	
@@ -891,7 +891,7 @@ namespace Ixlelin.Entity
 		/// and exact-type unboxing as the detail line indexer. Detail-only names such as ITEM_NO
 		/// throw here.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{	
@@ -1214,7 +1214,7 @@ namespace Ixlelin.Entity
 		/// Column access by name for location records. A null name throws before the switch. An
 		/// unknown name throws a plain Exception. Value types come back as boxed copies.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{	

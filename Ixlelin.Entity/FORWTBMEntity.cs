@@ -170,7 +170,7 @@ namespace Ixlelin.Entity
 		///<remarks>
 		///Provided for mapping of multiple Attributes from EntityObject to Required Type object
 		///</remarks>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -324,7 +324,7 @@ namespace Ixlelin.Entity{
 		/// NullReferenceException from ToUpper, and an unknown name throws a plain Exception naming
 		/// it, so a misspelled column fails loudly instead of being ignored.
 		/// </summary>
-		public object this[string sAttributeName] { 
+		public override object this[string sAttributeName] { 
 			get{ 
 				// ToUpper uses the current culture; under a culture with special casing rules,
 				// such as Turkish dotted and dotless i, a lower-case name containing "i" may not

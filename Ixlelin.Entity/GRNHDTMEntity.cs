@@ -241,7 +241,7 @@ namespace Ixlelin.Entity{
 		/// Lookup by column name, case-insensitive through ToUpper. A null name throws
 		/// NullReferenceException; an unrecognised one throws Exception with the name attached.
 		/// </summary>
-		public object this[string sAttributeName] { 
+		public override object this[string sAttributeName] { 
 			get{ 
 				switch(sAttributeName.ToUpper()){ 
 					case "COMP_CODE" : return _COMP_CODE; 

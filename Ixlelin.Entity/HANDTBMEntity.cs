@@ -192,7 +192,7 @@ namespace Ixlelin.Entity{
 		/// Case-insensitive lookup by column name. A null name fails in ToUpper; an unknown name
 		/// throws an Exception containing the name.
 		/// </summary>
-		public object this[string sAttributeName] { 
+		public override object this[string sAttributeName] { 
 			get{ 
 				switch(sAttributeName.ToUpper()){ 
 					case "DIRECT_LINE" : return _DIRECT_LINE; 

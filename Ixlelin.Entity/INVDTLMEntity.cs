@@ -238,7 +238,7 @@ namespace Ixlelin.Entity
 		/// Gives access to every field by its column name. A new field must be added in three
 		/// places: the field, its property and both switches here.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			get {
 				// ToUpper uses the current culture, so under a Turkish culture a lower-case "i" in
 				// a name such as "iv_no" becomes a dotted capital and matches no case. A null name

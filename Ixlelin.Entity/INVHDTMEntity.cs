@@ -259,7 +259,7 @@ namespace Ixlelin.Entity
 		/// Gives access to every field by its column name. Keep the cases matched to the fields and
 		/// properties when a column is added or renamed.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			get {
 				// ToUpper uses the current culture, so under a Turkish culture names containing a
 				// lower-case "i", such as "iv_due_date", no longer match. A null name throws

@@ -153,7 +153,7 @@ namespace Ixlelin.Entity
 		/// Gives access to every field by its column name. A new field must be added to both
 		/// switches as well as to the field and property lists.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			get {
 				// ToUpper uses the current culture, so under a Turkish culture names with a
 				// lower-case "i", such as "iv_no", miss their case. A null name throws

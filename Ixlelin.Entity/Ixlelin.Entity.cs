@@ -102,7 +102,7 @@ namespace Ixlelin.Entity
 			/// "ACC_CODE" reach the same field. ToUpper uses the current culture, so a name holding
 			/// a letter whose upper case differs by culture may fail to match.
 			/// </summary>
-			public object this[string sAttributeName]
+			public override object this[string sAttributeName]
 			{
 			     get {
                         // A null name throws NullReferenceException here, before the switch; an
@@ -419,7 +419,7 @@ namespace Ixlelin.Entity
 			/// culture, a null name throws NullReferenceException, and an unknown name throws a
 			/// plain Exception.
 			/// </summary>
-			public object this[string sAttributeName]
+			public override object this[string sAttributeName]
 			{
 			     get {
                         switch (sAttributeName.ToUpper())

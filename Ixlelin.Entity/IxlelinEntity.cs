@@ -132,7 +132,7 @@ namespace Ixlelin.Entity
         /// properties, because a column missing from either switch can only be reached through its
         /// typed property.
         /// </summary>
-        public object this[string sAttributeName] 
+        public override object this[string sAttributeName] 
 		{
 			get 
 			{
@@ -430,7 +430,7 @@ namespace Ixlelin.Entity
         /// Name-based access covering every property of this class. Keep the labels upper case and
         /// matching the property names, or a lookup by name falls through to the exception.
         /// </summary>
-        public object this[string sAttributeName] 
+        public override object this[string sAttributeName] 
 		{
 			get 
 			{
@@ -742,7 +742,7 @@ namespace Ixlelin.Entity
         /// Name-based access to every column. The labels must match the property names in upper
         /// case, because the name is upper-cased before the switch.
         /// </summary>
-        public object this[string sAttributeName] 
+        public override object this[string sAttributeName] 
 		{
 			get 
 			{

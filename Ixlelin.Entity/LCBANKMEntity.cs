@@ -156,7 +156,7 @@ namespace Ixlelin.Entity
 		/// <summary>
 		/// 按属性名称存取属性值
 		/// </summary>
-		public  Object this[string sAttributeName]
+		public override  Object this[string sAttributeName]
 		{
 			get
 			{

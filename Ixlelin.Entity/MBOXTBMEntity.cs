@@ -178,7 +178,7 @@ namespace Ixlelin.Entity
 
         }
 
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

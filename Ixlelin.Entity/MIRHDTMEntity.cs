@@ -181,7 +181,7 @@ public class MIRHDTMEntity : EntityObject
 
 	#region Indexer
 
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		get
 		{

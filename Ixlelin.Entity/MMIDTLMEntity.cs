@@ -191,7 +191,7 @@ public class MMIDTLMEntity : EntityObject
 
 	#region Indexer
 
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		get
 		{

@@ -177,7 +177,7 @@ public class MMIHDTMEntity : EntityObject
 
 	#region Indexer
 
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		get
 		{

@@ -237,7 +237,7 @@ namespace Ixlelin.Entity
 		/// exception. A null name throws NullReferenceException from ToUpper before any case is
 		/// tried.
 		/// </summary>
-		public object this[ string sAttributeName]
+		public override object this[ string sAttributeName]
 		{
 			get
 			{

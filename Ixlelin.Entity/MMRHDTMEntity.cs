@@ -180,7 +180,7 @@ namespace Ixlelin.Entity
 		/// Mixed-case names match under most cultures. A null name throws NullReferenceException,
 		/// and an unknown name throws a plain Exception.
 		/// </summary>
-		public object this[ string sAttributeName]
+		public override object this[ string sAttributeName]
 		{
 			get
 			{

@@ -188,7 +188,7 @@ namespace Ixlelin.Entity
 		/// match and will throw. A null name throws NullReferenceException, and an unmatched name
 		/// throws a plain Exception.
 		/// </summary>
-		public object this[ string sAttributeName]
+		public override object this[ string sAttributeName]
 		{
 			get
 			{

@@ -430,7 +430,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a field by its column name. Each name listed here has to match its field
 		/// and the cast type in the setter, or lookups by that name fail.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

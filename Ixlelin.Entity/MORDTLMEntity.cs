@@ -319,7 +319,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a field by its column name. The names must match the fields and the cast
 		/// types below.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -287,7 +287,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a field by its column name. Every name here must agree with its field
 		/// and with the cast used in the setter.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -286,7 +286,7 @@ namespace Ixlelin.Entity
 		/// "MR_NO" reach the same field. A null name throws NullReferenceException before the
 		/// switch is reached.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get
 			{

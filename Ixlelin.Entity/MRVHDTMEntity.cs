@@ -294,7 +294,7 @@ namespace Ixlelin.Entity
 		/// Name-based access to each column. The name is upper-cased before matching, so lower or
 		/// mixed case works. A null name throws NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get
 			{

@@ -524,7 +524,7 @@ namespace Ixlelin.Entity
 		/// Column-name access to every field. The name is upper-cased before matching, so case does
 		/// not matter. A null name throws NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get
 			{

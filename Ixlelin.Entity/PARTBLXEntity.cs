@@ -176,7 +176,7 @@ namespace Ixlelin.Entity
 		/// 預設取得與設定屬性值
 		/// </summary>
 		/// <param name="sAttributeName">屬性名稱</param>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Column names match regardless of case, because the name is upper-cased before the
 			// switch. For example, "ext_code" and "EXT_CODE" reach the same field.

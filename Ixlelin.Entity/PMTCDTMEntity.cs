@@ -164,7 +164,7 @@ namespace Ixlelin.Entity
 		/// 預設取得與設定屬性值
 		/// </summary>
 		/// <param name="sAttributeName">屬性名稱</param>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Column names are upper-cased before matching, so callers may pass any letter case.
 			// Unknown names throw, and a null name throws before the switch.

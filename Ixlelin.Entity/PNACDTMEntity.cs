@@ -178,7 +178,7 @@ namespace Ixlelin.Entity
 		/// 預設取得與設定屬性值
 		/// </summary>
 		/// <param name="sAttributeName">屬性名稱</param>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Lookup is by column name upper-cased first, so matching is case-insensitive. For
 			// example, "pn_net_code" reads PN_NET_CODE. A null name throws before matching.

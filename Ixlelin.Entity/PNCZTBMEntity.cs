@@ -185,7 +185,7 @@ namespace Ixlelin.Entity
 		/// 預設取得與設定屬性值
 		/// </summary>
 		/// <param name="sAttributeName">屬性名稱</param>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// The column name is upper-cased before matching, so any letter case works. Unknown
 			// names throw, and a null name throws before the switch.

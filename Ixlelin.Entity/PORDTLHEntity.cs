@@ -172,7 +172,7 @@ namespace Ixlelin.Entity {
 		/// <summary>
 		/// Indexer Member
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Value-type fields come back boxed. Changing the returned object does not change the
 			// entity.

@@ -422,7 +422,7 @@ namespace Ixlelin.Entity {
 		/// <summary>
 		/// Indexer Member
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Decimal, int and DateTime fields are returned boxed. Casting back needs the exact
 			// type, e.g. (decimal)entity["PO_REQ_QTY"], not (int).

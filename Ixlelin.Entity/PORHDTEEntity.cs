@@ -160,7 +160,7 @@ namespace Ixlelin.Entity {
 		/// <summary>
 		/// Indexer Member
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Value-type fields come back boxed. Unboxing them needs the exact type, e.g. (int)
 			// for ZSECURITY_RIGHT.

@@ -170,7 +170,7 @@ namespace Ixlelin.Entity {
 		/// <summary>
 		/// Indexer Member
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Value-type fields come back boxed copies. Changing the result leaves the entity
 			// unchanged.

@@ -464,7 +464,7 @@ namespace Ixlelin.Entity
 		/// knowing the property list. Each case name must match the field and property names
 		/// exactly, or lookups by that name fail.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -244,7 +244,7 @@ namespace Ixlelin.Entity
 		/// Field access by column name. Names are matched case-insensitively by upper-casing, and a
 		/// null name throws NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -336,7 +336,7 @@ namespace Ixlelin.Entity
 		/// Field access by column name for this record. The name is upper-cased in the current
 		/// culture before matching, and a null name throws NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

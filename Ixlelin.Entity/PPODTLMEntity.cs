@@ -257,7 +257,7 @@ namespace Ixlelin.Entity
 		/// Gives access to each field by its name. A new field needs its own case in both the
 		/// getter and the setter, or name-based access to it throws.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

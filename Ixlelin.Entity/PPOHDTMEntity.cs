@@ -147,7 +147,7 @@ namespace Ixlelin.Entity
 		/// Name-based access to every field. Any field added to this class needs matching cases in
 		/// both switches below.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

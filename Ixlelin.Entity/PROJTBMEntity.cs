@@ -163,7 +163,7 @@ namespace Ixlelin.Entity
 		/// <summary>
 		/// Name-based access to every field; a field added later needs cases in both switches.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

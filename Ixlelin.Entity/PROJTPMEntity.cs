@@ -162,7 +162,7 @@ namespace Ixlelin.Entity
 		/// Any field added to this class needs a matching case in both the getter and the setter,
 		/// or access by column name throws for it.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -167,7 +167,7 @@ namespace Ixlelin.Entity
 		/// This indexer must list the same names as the properties, once in the getter and once in
 		/// the setter. A field left out of either is unreachable by column name.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -200,7 +200,7 @@ namespace Ixlelin.Entity
 		/// them makes that field readable but not writable by column name, or writable but not
 		/// readable.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -146,7 +146,7 @@ namespace Ixlelin.Entity
 		/// <summary>
 		/// Generic Get method.
 		/// </summary>
-		public object this[ string sAttributeName ]
+		public override object this[ string sAttributeName ]
 		{
 			get
 			{

@@ -165,7 +165,7 @@ namespace Ixlelin.Entity
 		/// Each case touches the backing field directly, so property and indexer always see the
 		/// same value.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -181,7 +181,7 @@ namespace Ixlelin.Entity
 		/// Lets code read or write a field by its column name. Every case goes to the same backing
 		/// field as the typed property, so the two views never drift apart.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -181,7 +181,7 @@ namespace Ixlelin.Entity
 		/// Gives access by column name. Each branch reads or writes the backing field itself, so
 		/// results always agree with the typed property of the same name.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

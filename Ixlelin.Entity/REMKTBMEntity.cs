@@ -190,7 +190,7 @@ namespace Ixlelin.Entity
 		/// Reads and writes fields by column name. Each case uses the same backing field as the
 		/// typed property, so a value set either way is seen both ways.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -193,7 +193,7 @@ namespace Ixlelin.Entity
 		/// knowing the concrete entity type. Each name added here must appear in both the get and
 		/// set switches, or it will read but not write, or the reverse.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get 
 			{

@@ -156,7 +156,7 @@ namespace Ixlelin.Entity
 		/// Name-based access to every field, used when the caller only knows the column name. A
 		/// field added above needs a matching case in both switches below.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get 
 			{

@@ -269,7 +269,7 @@ namespace Ixlelin.Entity
 		/// line without knowing its type. Every field needs a case in both the get and set
 		/// switches, with the same spelling.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get 
 			{

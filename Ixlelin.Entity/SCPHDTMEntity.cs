@@ -419,7 +419,7 @@ namespace Ixlelin.Entity
 		///<summary>
 		///根據欄位名稱取回欄位值
 		///</summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			//write
 			set  

@@ -245,7 +245,7 @@ namespace Ixlelin.Entity
 		/// the setter switch. A member added to only one side reads but cannot be written, or the
 		/// reverse.
 		/// </summary>
-		public object this [string sAttributeName] 
+		public override object this [string sAttributeName] 
 		{
 			get 
 			{

@@ -249,7 +249,7 @@ namespace Ixlelin.Entity
 		/// switches must list identical members, or a header member becomes read-only or write-only
 		/// by name.
 		/// </summary>
-		public object this [string sAttributeName] 
+		public override object this [string sAttributeName] 
 		{
 			get 
 			{

@@ -110,7 +110,7 @@ namespace Ixlelin.Entity {
     /// and "MITEM_AMT" reach the same field. A null name throws a NullReferenceException from
     /// ToUpper before any lookup.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         // ToUpper uses the current culture, so under some cultures a lower-case name can fail to
         // match its upper-case label and fall through to the default case.

@@ -107,7 +107,7 @@ namespace Ixlelin.Entity {
     /// Lookup upper-cases the key with the current culture, so it is case-insensitive for ordinary
     /// letters. A null key fails inside ToUpper rather than reaching the default case.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         switch(sAttributeName.ToUpper()) {
           case "STAGE_CODE":return _STAGE_CODE;

@@ -180,7 +180,7 @@ namespace Ixlelin.Entity {
     /// Access by column name, case-insensitive through a current-culture ToUpper. The name must not
     /// be null, and it must be one of the listed columns or the default case throws.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         switch(sAttributeName.ToUpper()) {
           case "CCY_CODE":return _CCY_CODE;

@@ -106,7 +106,7 @@ namespace Ixlelin.Entity {
     /// Column lookup ignores case through a current-culture ToUpper, and a null name throws before
     /// the switch runs.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         switch(sAttributeName.ToUpper()) {
           case "SVIA_CODE":return _SVIA_CODE;

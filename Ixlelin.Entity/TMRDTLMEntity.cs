@@ -307,7 +307,7 @@ namespace Ixlelin.Entity
 		/// must be listed here. A field added to this class is not reachable by name until it gets
 		/// a case in both the getter and the setter.
 		/// </summary>
-		public object this[String sAttributeName]
+		public override object this[String sAttributeName]
 		{
 			get
 			{

@@ -218,7 +218,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a header column by name, in any casing. A field added to this class must
 		/// get a case in both the getter and the setter to be reachable by name.
 		/// </summary>
-		public object this[String sAttributeName]
+		public override object this[String sAttributeName]
 		{
 			get
 			{

@@ -145,7 +145,7 @@ namespace Ixlelin.Entity
         /// either path are visible to the other. The accepted names must match the properties one
         /// to one, so a new field needs a new case in both the getter and the setter.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -182,7 +182,7 @@ namespace Ixlelin.Entity
         /// one. Adding a field means adding a case in both the getter and the setter, or name-based
         /// access to it throws.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

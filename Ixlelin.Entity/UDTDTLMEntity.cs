@@ -279,7 +279,7 @@ namespace Ixlelin.Entity
 		/// "item_no" and "ITEM_NO" reach the same field. A null name throws before the switch is
 		/// reached. A name not listed throws a plain Exception in both get and set.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
     		get { 
 				// Each case must match the upper-case spelling exactly. A new field needs a case

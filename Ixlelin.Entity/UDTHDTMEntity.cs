@@ -163,7 +163,7 @@ namespace Ixlelin.Entity
 		/// Name lookup is case-insensitive through ToUpper. A null name, or a name without a case,
 		/// throws.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
     		get { 
 				// The get and set switches must list the same names. A field missing from one side

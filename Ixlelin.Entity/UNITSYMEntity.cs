@@ -112,7 +112,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a field by column name, case-insensitively through ToUpper. A null name
 		/// or an unknown name throws.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
     		get { 
 				switch(sAttributeName.ToUpper())

@@ -228,7 +228,7 @@ namespace Ixlelin.Entity
         /// and "UOM_CODE" reach the same field. A null name throws NullReferenceException before
         /// the switch.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -221,7 +221,7 @@ namespace Ixlelin.Entity
         /// Column access by name, matched after upper-casing, so the case of the name does not
         /// matter. A null name throws NullReferenceException.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -221,7 +221,7 @@ namespace Ixlelin.Entity
         /// Name-based column access. The name is upper-cased first, so matching ignores case. A
         /// null name throws NullReferenceException.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -206,7 +206,7 @@ namespace Ixlelin.Entity
         /// Reads or writes a column by name after upper-casing it, so the caller's casing is
         /// ignored. A null name throws NullReferenceException.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

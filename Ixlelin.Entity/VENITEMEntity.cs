@@ -192,7 +192,7 @@ namespace Ixlelin.Entity
 		/// Name lookup upper-cases the key with the current culture, so "item_no" and "Item_No"
 		/// both resolve; a null name throws NullReferenceException before any case is tried.
 		/// </summary>
-		public object this[string sAttributeName] // Support index operator
+		public override object this[string sAttributeName] // Support index operator
 		{
 			get 
 			{

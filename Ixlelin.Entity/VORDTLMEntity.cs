@@ -436,7 +436,7 @@ namespace Ixlelin.Entity
 		/// current culture before matching, so "acc_code" and "ACC_CODE" reach the same field. A
 		/// null name throws before any matching takes place.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			set
 			{

@@ -205,7 +205,7 @@ namespace Ixlelin.Entity
 		/// Gives access to a field by its name, matching case-insensitively through an upper-case
 		/// conversion in the current culture. A null name throws.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			set
 			{

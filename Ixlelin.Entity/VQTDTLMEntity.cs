@@ -106,7 +106,7 @@ public class VQTDTLMEntity : Dot.StreamObject.EntityObject
 	/// "vqt_no" and "VQT_NO" reach the same field. A null name throws NullReferenceException from
 	/// ToUpper, and any unknown name throws a plain Exception.
 	/// </summary>
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		set
 		{

@@ -90,7 +90,7 @@ public class VQTHDTMEntity : Dot.StreamObject.EntityObject
 	/// Access by column name is case-insensitive because of ToUpper. Unknown names throw a plain
 	/// Exception. A null name throws NullReferenceException.
 	/// </summary>
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		set
 		{

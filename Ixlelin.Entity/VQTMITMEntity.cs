@@ -67,7 +67,7 @@ public class VQTMITMEntity : Dot.StreamObject.EntityObject
 	/// Field access by column name, case-insensitive through ToUpper. Unknown names throw, and so
 	/// does a null name.
 	/// </summary>
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		set
 		{

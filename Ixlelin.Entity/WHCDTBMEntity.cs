@@ -503,7 +503,7 @@ namespace Ixlelin.Entity
         /// the concrete type. Each case name must match its property name exactly, or callers that
         /// loop over column names will hit the default branch.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

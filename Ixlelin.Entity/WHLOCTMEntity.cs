@@ -259,7 +259,7 @@ namespace Ixlelin.Entity
         /// Access by column name. Case labels must match the property names exactly, because
         /// generic loaders drive this indexer from column names.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -231,7 +231,7 @@ namespace Ixlelin.Entity
         /// A null name throws NullReferenceException. Keep the case labels identical to the
         /// property names.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

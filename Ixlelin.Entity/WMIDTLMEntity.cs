@@ -192,7 +192,7 @@ namespace Ixlelin.Entity
         /// Access by column name, with case-insensitive matching through a current-culture ToUpper.
         /// A null name throws NullReferenceException.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

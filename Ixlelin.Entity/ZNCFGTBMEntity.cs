@@ -146,7 +146,7 @@ namespace Ixlelin.Entity {
     /// Column-name access. Each key here must match a field listed above, and a new field needs its
     /// own case in both the getter and the setter, or name-based reads and writes of it throw.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         // The name is matched case-insensitively by upper-casing it first, so "vart_code" and
         // "VART_CODE" both hit the same field. ToUpper() uses the current culture, so under a

@@ -84,7 +84,7 @@ namespace Ixlelin.Entity {
     /// Column-name access. Every key must mirror a field above, and adding a field means adding a
     /// case to both the getter and the setter.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         // Matching is case-insensitive through a culture-sensitive ToUpper(), and a null name
         // throws NullReferenceException before any case is tried.

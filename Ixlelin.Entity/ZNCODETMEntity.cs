@@ -128,7 +128,7 @@ namespace Ixlelin.Entity {
     /// Column-name access over the same fields as the properties. Each case must be kept in step
     /// with the field list, in both the getter and the setter.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         // The key is upper-cased with the current culture before matching, so lower-case keys work
         // only where that culture upper-cases them to these exact spellings. A null key throws

@@ -118,7 +118,7 @@ namespace Ixlelin.Entity {
     /// Column-name access. Each key must match a field here, and a new field needs cases in both
     /// the getter and the setter.
     /// </summary>
-    public object this[string sAttributeName] {
+    public override object this[string sAttributeName] {
       get {
         // Keys are matched after a culture-sensitive ToUpper(), and a null key throws before
         // matching.

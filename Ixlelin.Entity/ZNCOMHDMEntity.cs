@@ -111,7 +111,7 @@ namespace Ixlelin.Entity{
 		/// "COMBO_CODE" hit the same field. A null name throws NullReferenceException before the
 		/// switch is reached.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get 
 			{

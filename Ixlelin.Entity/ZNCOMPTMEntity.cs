@@ -160,7 +160,7 @@ namespace Ixlelin.Entity{
 		/// Lookup upper-cases the name first, so any casing of a listed column name works. A null
 		/// name throws NullReferenceException, and any name not listed throws.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get 
 			{

@@ -150,7 +150,7 @@ namespace Ixlelin.Entity{
 		/// The name is upper-cased before the match, so lookup ignores case. A null name throws
 		/// NullReferenceException, and unlisted names throw.
 		/// </summary>
-		public object this[string sAttributeName] 
+		public override object this[string sAttributeName] 
 		{
 			get 
 			{

@@ -123,7 +123,7 @@ namespace Ixlelin.Entity
 		/// "CLASS_NAME" reach the same field. A null name throws before the lookup. A name that is
 		/// not listed throws an Exception that carries the name.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -147,7 +147,7 @@ namespace Ixlelin.Entity
 		/// Adding a column means adding a case to both the get and set switches, or the indexer
 		/// will reject it.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -167,7 +167,7 @@ namespace Ixlelin.Entity
 		/// throws before the switch. An unlisted name throws an Exception that carries the name. A
 		/// new column needs a case in both switches.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -128,7 +128,7 @@ namespace Ixlelin.Entity
 		/// before the lookup. A name not listed throws an Exception that names it, so a new column
 		/// needs a case in both switches.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

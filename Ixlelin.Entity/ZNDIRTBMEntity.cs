@@ -115,7 +115,7 @@ namespace Ixlelin.Entity
 		/// same field. A null name throws NullReferenceException from ToUpper before the switch
 		/// runs.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -142,7 +142,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a column by name without regard to case. A null name throws before the
 		/// lookup, and an unknown name throws Exception.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

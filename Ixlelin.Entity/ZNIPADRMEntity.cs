@@ -172,7 +172,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a column by name without regard to case. A null name throws
 		/// NullReferenceException and an unknown name throws Exception.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -106,7 +106,7 @@ namespace Ixlelin.Entity
 		/// Reads or writes a column by name without regard to case. A null name throws before
 		/// matching, and an unknown name throws Exception.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -146,7 +146,7 @@ namespace Ixlelin.Entity
 		}
 
 		//Indexer to return a value of a given member name
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			// Names are matched without regard to case: "logon_id" and "LOGON_ID" reach the same
 			// field. A null name throws before the switch is reached.

@@ -149,7 +149,7 @@ namespace Ixlelin.Entity
 		}
 
 		//Indexer to return a value of a given member name
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

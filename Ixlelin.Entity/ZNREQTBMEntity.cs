@@ -15,7 +15,7 @@ namespace Ixlelin.Entity
 		/// case in both the getter and the setter switch; otherwise that name can be read but not
 		/// written, or the reverse.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

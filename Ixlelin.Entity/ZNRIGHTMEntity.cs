@@ -15,7 +15,7 @@ namespace Ixlelin.Entity
 		/// properties. A new field needs a matching case in both switches, or the indexer throws
 		/// for that name on one side.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

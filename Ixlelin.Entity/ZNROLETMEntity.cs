@@ -132,7 +132,7 @@ namespace Ixlelin.Entity
 		/// value. Each case string must match a field name. A property added without a case here
 		/// cannot be reached by name.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get { 
 				// The name is upper-cased first, so "role_code" and "ROLE_CODE" reach the same

@@ -254,7 +254,7 @@ namespace Ixlelin.Entity
 		/// follow the field list: a field left out here cannot be read or written by name, while
 		/// its property still works.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get { 
 				// Matching ignores case because of the upper-casing. A null name raises

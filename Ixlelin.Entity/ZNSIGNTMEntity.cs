@@ -137,7 +137,7 @@ namespace Ixlelin.Entity
 		/// identical to the property names, upper case, because the lookup upper-cases its input
 		/// before matching.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get { 
 				// A null name throws NullReferenceException here.

@@ -299,7 +299,7 @@ namespace Ixlelin.Entity
 	/// Name lookup is case-insensitive because the key is upper-cased first; a null name throws
 	/// NullReferenceException before the switch.
 	/// </summary>
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		get
 		{

@@ -293,7 +293,7 @@ namespace Ixlelin.Entity
 	/// Indexer keyed on the upper-cased field name; a null name throws before the switch, and an
 	/// unknown name throws the generic Exception.
 	/// </summary>
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		get
 		{

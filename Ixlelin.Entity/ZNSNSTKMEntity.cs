@@ -318,7 +318,7 @@ namespace Ixlelin.Entity
 	/// Case-insensitive access by field name; a null name throws NullReferenceException and an
 	/// unknown name throws the generic Exception.
 	/// </summary>
-	public object this[string sAttributeName]
+	public override object this[string sAttributeName]
 	{
 		get
 		{

@@ -479,7 +479,7 @@ namespace Ixlelin.Entity
         /// property. A null name throws NullReferenceException from ToUpper before any lookup
         /// happens. An unknown name throws a plain Exception, never returns null.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -223,7 +223,7 @@ namespace Ixlelin.Entity
         /// Field access by column name, matched after current-culture upper-casing. A null name
         /// throws NullReferenceException, and an unknown name throws a plain Exception.
         /// </summary>
-        public object this[string sAttributeName]
+        public override object this[string sAttributeName]
         {
             get
             {

@@ -189,7 +189,7 @@ namespace Ixlelin.Entity {
 		/// is upper-cased first, so "uid_code" and "UID_CODE" reach the same field. A null name
 		/// throws NullReferenceException before any match is tried.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			set {
 				// Each cast unboxes to the field's exact type. A string value of null is stored,
 				// but null for a bool, DateTime or int column throws NullReferenceException. A

@@ -169,7 +169,7 @@ namespace Ixlelin.Entity {
 		/// Name lookup is case-insensitive through ToUpper. A null name throws
 		/// NullReferenceException, and a name not listed throws Exception carrying that name.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			set {
 				// The casts unbox exactly. Null is accepted only for the string columns, and a
 				// null for ACTIVE_BIT, ZADD_DATE, ZCHG_DATE or ZSECURITY_RIGHT throws.

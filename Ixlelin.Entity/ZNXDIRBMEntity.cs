@@ -150,7 +150,7 @@ namespace Ixlelin.Entity {
 		/// Upper-cases the name before matching, so any letter case works. A null name throws
 		/// NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			set {
 				// A null is accepted for string columns only. Null or a wrongly typed box for the
 				// DateTime or int columns throws before the field changes.

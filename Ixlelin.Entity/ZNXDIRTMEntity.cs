@@ -117,7 +117,7 @@ namespace Ixlelin.Entity {
 		/// Matching is case-insensitive through ToUpper. A null name throws NullReferenceException,
 		/// and an unknown name throws Exception naming it.
 		/// </summary>
-		public object this[string sAttributeName] {
+		public override object this[string sAttributeName] {
 			set {
 				// Strings may be set to null. The DateTime and int columns need a non-null box of
 				// exactly that type.

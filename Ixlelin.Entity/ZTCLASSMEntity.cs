@@ -226,7 +226,7 @@ namespace Ixlelin.Entity
 		/// writes of it throw.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 				get 
 				{

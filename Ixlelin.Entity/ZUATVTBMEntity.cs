@@ -278,7 +278,7 @@ namespace Ixlelin.Entity
 		/// name-based access to it throw.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 				get 
 				{

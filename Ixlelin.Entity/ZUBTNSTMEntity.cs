@@ -262,7 +262,7 @@ namespace Ixlelin.Entity
 		/// in both switches as well, or the indexer throws for that name.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 				get 
 				{

@@ -293,7 +293,7 @@ namespace Ixlelin.Entity
 		/// both switches, or name-based access to it throws.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 				get 
 				{

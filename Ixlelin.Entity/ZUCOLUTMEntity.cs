@@ -187,7 +187,7 @@ namespace Ixlelin.Entity
 		/// Name lookup is case-insensitive because the key is upper-cased first, so "column_name"
 		/// and "COLUMN_NAME" reach the same field; a null name throws before the switch.
 		/// </summary>
-		public object this[String sAttributeName] {
+		public override object this[String sAttributeName] {
 			get {
 				// The getter boxes value-type fields, so callers must unbox to the exact type, for
 				// example (int) for COLUMN_LENGTH and (bool) for PRIMARY_KEYS.

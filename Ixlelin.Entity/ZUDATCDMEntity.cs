@@ -168,7 +168,7 @@ namespace Ixlelin.Entity
 		/// The indexer upper-cases the name before matching, so lookup ignores case; a null name
 		/// throws before any case is tried.
 		/// </summary>
-		public Object this[String sAttributeName] {
+		public override Object this[String sAttributeName] {
 			get {
 				// Value-type fields come back boxed, so ZSECURITY_RIGHT must be unboxed as int,
 				// and the dates as DateTime.

@@ -156,7 +156,7 @@ namespace Ixlelin.Entity
 		/// Keys are upper-cased before matching, so any casing of a field name works; a null key
 		/// throws at ToUpper.
 		/// </summary>
-		public Object this[String sAttributeName] {
+		public override Object this[String sAttributeName] {
 			get {
 				// The getter returns boxed values, so ZSECURITY_RIGHT comes back as a boxed int
 				// and must be unboxed as int, not as long.

@@ -148,7 +148,7 @@ namespace Ixlelin.Entity
 		/// Field names are matched after upper-casing, so callers may pass any casing; a null name
 		/// throws before matching.
 		/// </summary>
-		public Object this[String sAttributeName] {
+		public override Object this[String sAttributeName] {
 			get {
 				// Value fields are returned boxed; ZSECURITY_RIGHT must be unboxed as int.
 				switch (sAttributeName.ToUpper()) { 

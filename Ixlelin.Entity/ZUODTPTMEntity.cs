@@ -177,7 +177,7 @@ namespace Ixlelin.Entity
         /// is upper-cased before the switch; a column added to the class but not to both switches
         /// is reachable only through its property.
         /// </summary>
-        public object this[string sAttributeName] 
+        public override object this[string sAttributeName] 
 		{
 			get 
 			{

@@ -124,7 +124,7 @@ namespace Ixlelin.Entity
 		/// Field access by name. The name is upper-cased first, so "dtl_ndx" and "DTL_NDX" reach
 		/// the same field. A null name throws NullReferenceException before the switch.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get 
 			{

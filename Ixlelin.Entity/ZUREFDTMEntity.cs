@@ -124,7 +124,7 @@ namespace Ixlelin.Entity
 		/// Field access by name. The name is upper-cased first, so case does not matter, and a null
 		/// name throws NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get 
 			{

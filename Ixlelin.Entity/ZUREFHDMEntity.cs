@@ -100,7 +100,7 @@ namespace Ixlelin.Entity
 		/// Field access by name, matched after upper-casing, so any letter case works. A null name
 		/// throws NullReferenceException.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get 
 			{

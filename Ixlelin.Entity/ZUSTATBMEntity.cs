@@ -276,7 +276,7 @@ namespace Ixlelin.Entity
 		/// upper-case field names, so "status_mode" and "STATUS_MODE" reach the same field. A null
 		/// name throws on ToUpper before any case is tried.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

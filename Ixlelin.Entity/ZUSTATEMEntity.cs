@@ -256,7 +256,7 @@ namespace Ixlelin.Entity
 		/// The name is upper-cased before matching, so any casing works, but a null name throws
 		/// NullReferenceException rather than the "Invalid Member" exception.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -273,7 +273,7 @@ namespace Ixlelin.Entity
 		/// Lookup upper-cases the name first, so field names in the cases must stay upper-case or
 		/// they can never match.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

@@ -291,7 +291,7 @@ namespace Ixlelin.Entity
 		/// The key is upper-cased before matching, so lookups ignore case; a null key throws before
 		/// reaching the default case.
 		/// </summary>
-		public object this[string sAttributeName]
+		public override object this[string sAttributeName]
 		{
 			get
 			{

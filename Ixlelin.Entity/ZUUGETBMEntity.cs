@@ -56,7 +56,7 @@ namespace Ixlelin.Entity {
 			/// The indexer must list the same names as the properties above. A column added without
 			/// a case here throws on access by name.
 			/// </summary>
-			public object this[string sAttributeName]
+			public override object this[string sAttributeName]
 			{
 				get{
 				// Names are upper-cased before matching, so "uid_code" and "UID_CODE" reach the

@@ -67,7 +67,7 @@ namespace Ixlelin.Entity {
 			/// The cases in get and set must match the property list. A column missing from either
 			/// switch fails only when it is reached by name.
 			/// </summary>
-			public object this[string sAttributeName]
+			public override object this[string sAttributeName]
 			{
 				get{
 				// The name is upper-cased first, so matching ignores case. A null name throws
